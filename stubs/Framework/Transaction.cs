@@ -51,7 +51,7 @@ namespace Ice.Lib.Framework
 
         public object Session => (sender as ILaunch)?.Session;
 
-        public Dictionary<string, EpiDataView> EpiDataViews { get; } = new Dictionary<string, EpiDataView>();
+        internal Dictionary<string, EpiDataView> EpiDataViews { get; } = new Dictionary<string, EpiDataView>();
 
         public virtual void TransactionLoad() { }
 

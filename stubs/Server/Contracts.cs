@@ -8,8 +8,6 @@ namespace Ice
     /// <summary>A table of the contract's datasets, its columns given as "Name" (text) or "Name:Type".</summary>
     public class TypedTable : DataTable
     {
-        public TypedTable() { }
-
         public TypedTable(string name, string columns) : base(name)
         {
             foreach (string[] column in Array.ConvertAll(columns.Split(' '), c => c.Split(':')))
