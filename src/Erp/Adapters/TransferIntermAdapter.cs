@@ -112,13 +112,13 @@ namespace Erp.Adapters
             }
             return val;
         }
-        public Boolean GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public Boolean GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             Boolean val = true;
             Erp.Proc.TransferIntermDataSet tmpProcessData;
             try
             {
-                tmpProcessData = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                tmpProcessData = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // The current parameters are replaced only when the agent returns at least one
                 // parameter row. A null or empty result keeps what is already loaded.
                 if(tmpProcessData != null && tmpProcessData.TransferIntermParam.Count > 0)
@@ -171,14 +171,14 @@ namespace Erp.Adapters
             }
             return val;
         }
-        public Boolean SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public Boolean SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             Boolean val = true;
             try
             {
                 // This process name must match the one used in SaveProcessTask, so saved tasks and
                 // agent submissions refer to the same process.
-                procBO.SubmitToAgent(processData, agentID, angetSchedNum, agentTaskNum, "Erp.UIProc.TransferInterm");
+                procBO.SubmitToAgent(processData, agentID, agentSchedNum, agentTaskNum, "Erp.UIProc.TransferInterm");
 
             }
             catch

@@ -254,17 +254,17 @@ namespace Erp.UI.Proc.TransferInterm
       /// This method performs a retrieve call to the adapter.
       /// </summary>
       /// <param name="agentID"></param>
-      /// <param name="angetSchedNum"></param>
+      /// <param name="agentSchedNum"></param>
       /// <param name="agentTaskNum"></param>
-      protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+      protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
       {
          preSubmit();
-         adapter.SubmitToAgent(agentID,  angetSchedNum,  agentTaskNum);
+         adapter.SubmitToAgent(agentID,  agentSchedNum,  agentTaskNum);
       }
 
-      protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+      protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
       {
-         adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+         adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
          // Parameters are only loaded when the agent returned a row.
          if (this.ReportParmsView.dataView.Count > 0)
             loadParams();
