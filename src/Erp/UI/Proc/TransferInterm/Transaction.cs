@@ -120,8 +120,8 @@ namespace Erp.UI.Proc.TransferInterm
                   using(this.PushDisposableStatusText(EpiString.GetString("retrievingData"), true))
                   {
                      // SourceBook is checked against the GenID already in the row, so a run must
-                     // be chosen first. The rule at 281 keeps SourceBook read-only while GenID is
-                     // "0".
+                     // be chosen first. The GenID rule in setupRowRules keeps SourceBook read-only
+                     // while GenID is "0".
                      int genID = Int32.Parse(this.ReportParmsView.dataView[this.ReportParmsView.Row]["GenID"].ToString());
                      string sourceBook = e.ProposedValue.ToString();
                      if (!adapter.ValidateSourceBook(genID, sourceBook))
@@ -176,7 +176,7 @@ namespace Erp.UI.Proc.TransferInterm
       /// Called when a button is clicked on any embedded user control or the user control's base panel.
       /// </summary>
       /// <param name="EpiBinding">
-      /// The binding string assigned to the button in the Service Connnect for SmartUI Designer.
+      /// The binding string assigned to the button in the Service Connect for SmartUI Designer.
       /// </param>
       protected override void OnButtonClick(string EpiBinding)
       {
