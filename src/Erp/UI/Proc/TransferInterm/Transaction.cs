@@ -297,10 +297,8 @@ namespace Erp.UI.Proc.TransferInterm
       /// </summary>
       protected override bool adapterGetNewParameters()
       {
-         bool result = true;
          clearFilters();
-         result = adapter.GetNewParameters();
-         return result;
+         return adapter.GetNewParameters();
       }
 
       private void LookupTable_ColumnChanging(object sender, System.Data.DataColumnChangeEventArgs ea)
